@@ -19,6 +19,7 @@ namespace guigu
             });
 
             result = input.ShowDialog();
+            input.Dispose();
 
             // 将Value值放到out参数里
             strText = strTemp;

@@ -11,6 +11,7 @@ namespace guigu.Tests
     public class GuiguTests
     {
         static readonly string Save = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/save.json");
+        static Form2 shown;
 
         // 按下“读取存档”：计时器在弹出的 Form2 里输入 path 并确定（path 为 null 时关闭它），再关掉其余弹窗
         static string[] DuQu(string path, out bool told, params string[] before)
@@ -26,6 +27,7 @@ namespace guigu.Tests
                 {
                     if (open is Form2 && path != null)
                     {
+                        shown = (Form2)open;
                         open.Controls.OfType<TextBox>().Single().Text = path;
                         open.Controls.OfType<Button>().Single().PerformClick();
                     }
@@ -50,6 +52,7 @@ namespace guigu.Tests
         {
             Assert.Equal(new[] { "千里何", "云李", "若水苏" }, DuQu(Save, out bool told, "旧"));
             Assert.False(told);
+            Assert.True(shown.IsDisposed);
             Assert.Equal(new[] { "旧" }, DuQu(null, out told, "旧"));
             Assert.False(told);
             Assert.Equal(new[] { "旧" }, DuQu(Save + ".none", out told, "旧"));
