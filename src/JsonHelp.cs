@@ -78,9 +78,7 @@ namespace guigu
 
             foreach (KeyValuePair<string, RenWu> item in JsonDictionary)
             {
-                string xx = item.Value.y;
-                string mm = item.Value.q.q[0] + item.Value.q.q[1];
-                Main.form.list_Name.Items.Add(mm);
+                Main.form.list_Name.Items.Add(item.Value.q.q[0] + item.Value.q.q[1]);
             }
         }
 

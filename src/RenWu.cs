@@ -5,7 +5,6 @@ namespace guigu
     /// </summary>
     public class RenWu
     {
-        public string y;
         public MingZi q;
 
         public class MingZi
