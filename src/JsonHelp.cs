@@ -17,7 +17,7 @@ namespace guigu
                 Dictionary<string, object> dic3 = _Jss.DeserializeObject(json) as Dictionary<string, object>;
                 if (dic3.ContainsKey(key))
                 {
-                    return _Jss.Serialize(dic3[key]) as string;
+                    return _Jss.Serialize(dic3[key]);
                 }
                 else
                 {
