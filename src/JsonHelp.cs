@@ -14,10 +14,10 @@ namespace guigu
             JavaScriptSerializer _Jss = new JavaScriptSerializer();
             try
             {
-                Dictionary<string, object> dic3 = _Jss.DeserializeObject(json) as Dictionary<string, object>;
-                if (dic3.ContainsKey(key))
+                Dictionary<string, object> dic = _Jss.DeserializeObject(json) as Dictionary<string, object>;
+                if (dic.ContainsKey(key))
                 {
-                    return _Jss.Serialize(dic3[key]);
+                    return _Jss.Serialize(dic[key]);
                 }
                 else
                 {
@@ -36,10 +36,10 @@ namespace guigu
             JavaScriptSerializer _Jss = new JavaScriptSerializer();
             try
             {
-                object[] dic3 = _Jss.DeserializeObject(json) as object[];
-                if (dic3.Length > index)
+                object[] array = _Jss.DeserializeObject(json) as object[];
+                if (array.Length > index)
                 {
-                    value = _Jss.Serialize(dic3[index]);
+                    value = _Jss.Serialize(array[index]);
                     return true;
                 }
                 else
